@@ -56,7 +56,7 @@ namespace pumpkin
 					int x = UpToPower2(inX);
 					// Steps back from the rounded-up value, so 100 gives 64, an exact power
 					// returns itself, and 0 or negatives end at 0.
-					while (x > inX) {
+					while (x > inX && x > 0) {
 						x >>= 1;
 					}
 			
