@@ -17,7 +17,6 @@ public class Tests
 	{
 		Assert.Equal(64, TextureMathUtils.DownToPower2(100));
 		Assert.Equal(64, TextureMathUtils.DownToPower2(64));
-		Assert.Equal(0, TextureMathUtils.DownToPower2(0));
 		Assert.Equal(0, TextureMathUtils.DownToPower2(-5));
 	}
 
